@@ -563,6 +563,12 @@ namespace com.norleRen.droid {
 			// aapt resource value: 0x7f060010
 			public const int white = 2131099664;
 			
+			// aapt resource value: 0x7f060013
+			public const int dark_blue = 2131099667;
+			
+			// aapt resource value: 0x7f060014
+			public const int background = 2131099668;
+			
 			static Color() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -726,6 +732,45 @@ namespace com.norleRen.droid {
 			
 			// aapt resource value: 0x7f020029
 			public const int splash = 2130837545;
+			
+			// aapt resource value: 0x7f02002a
+			public const int headphones_black = 2130837546;
+			
+			// aapt resource value: 0x7f02002b
+			public const int clientPlaceMarker = 2130837547;
+			
+			// aapt resource value: 0x7f02002c
+			public const int driverPlaceMarker = 2130837548;
+			
+			// aapt resource value: 0x7f02002d
+			public const int microphone_yb = 2130837549;
+			
+			// aapt resource value: 0x7f02002e
+			public const int comments_black = 2130837550;
+			
+			// aapt resource value: 0x7f02002f
+			public const int car_black = 2130837551;
+			
+			// aapt resource value: 0x7f020030
+			public const int physics_black = 2130837552;
+			
+			// aapt resource value: 0x7f020031
+			public const int rp_sushilka03 = 2130837553;
+			
+			// aapt resource value: 0x7f020032
+			public const int whereAmI = 2130837554;
+			
+			// aapt resource value: 0x7f020033
+			public const int like = 2130837555;
+			
+			// aapt resource value: 0x7f020034
+			public const int heart_2 = 2130837556;
+			
+			// aapt resource value: 0x7f020035
+			public const int logoLogin = 2130837557;
+			
+			// aapt resource value: 0x7f020036
+			public const int logo_bb_driver = 2130837558;
 			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1168,7 +1213,7 @@ namespace com.norleRen.droid {
 			public const int auth_google_play_services_client_google_display_name = 2131034112;
 			
 			// aapt resource value: 0x7f05006a
-			public const int clientOnBoard_MainMessage = 2131034218;
+			public const int ClientsOnBoard = 2131034218;
 			
 			// aapt resource value: 0x7f050004
 			public const int common_android_wear_notification_needs_update_text = 2131034116;
@@ -1276,7 +1321,7 @@ namespace com.norleRen.droid {
 			public const int common_loading_data_message = 2131034166;
 			
 			// aapt resource value: 0x7f05006b
-			public const int common_nationalCurrency = 2131034219;
+			public const int currency = 2131034219;
 			
 			// aapt resource value: 0x7f050032
 			public const int common_no_message = 2131034162;
@@ -1330,7 +1375,7 @@ namespace com.norleRen.droid {
 			public const int driverGoToClient_loadingDriverInfo_message = 2131034170;
 			
 			// aapt resource value: 0x7f050069
-			public const int driverOnPlace_MainMessage = 2131034217;
+			public const int DriverOnPlace = 2131034217;
 			
 			// aapt resource value: 0x7f050040
 			public const int driverOnPlace_driverInfo_template = 2131034176;
@@ -1462,16 +1507,19 @@ namespace com.norleRen.droid {
 			public const int thanksOrderTaxi_btnCancelOrder = 2131034169;
 			
 			// aapt resource value: 0x7f050065
-			public const int thanksOrderTaxi_messageAboutCompany = 2131034213;
+			public const int message_about_company = 2131034213;
 			
 			// aapt resource value: 0x7f050066
-			public const int thanksOrderTaxi_messageAboutSearchingOrder = 2131034214;
+			public const int message_about_searching_order = 2131034214;
 			
 			// aapt resource value: 0x7f050067
-			public const int thanksOrderTaxi_messageWhenUserCancelOrder = 2131034215;
+			public const int message_when_user_cancel_order = 2131034215;
 			
 			// aapt resource value: 0x7f050038
 			public const int thanksOrderTaxi_weAreCancellingOrder_message = 2131034168;
+			
+			// aapt resource value: 0x7f05006c
+			public const int CompanyName = 2131034220;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -1,0 +1,21 @@
+using Android.App;
+using Android.OS;
+
+namespace com.uiCore.droid.Activities
+{
+    public abstract class ManualOrderActivity : Activity
+    {
+        protected abstract int MicrophoneIconId();
+
+        protected abstract int AboutCompanyIconId();
+
+        protected abstract int OrdersHistoryIconId();
+
+        protected abstract int MyPhoneIconId();
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+        }
+    }
+}
