@@ -32,5 +32,38 @@ namespace Tests
             Assert.IsType<ManualOrderActivity>(app.ManualOrderActivity);
             Assert.IsType<AcceptUsingUserDataActivity>(app.AcceptUsingUserDataActivity);
         }
+
+        [Fact]
+        public void SplashShowsTheCompanyLogoThenTheRoute()
+        {
+            using var phone = new Phone(serviceUp: false);
+
+            Assert.Contains("splashScreen_lnrlMainContainer colour #FFF5F5F5", phone.Screen);
+            Assert.Contains("splashScreen_imgCompanyLogo image logoLogin", phone.Screen);
+            phone.Device.Advance(0.9);
+            Assert.IsType<SplashScreenActivity>(phone.Device.Top);
+            phone.Device.Advance(0.1);
+            Assert.IsType<AcceptUsingUserDataActivity>(phone.Device.Top);
+        }
+
+        [Fact]
+        public void NoInternetConnectionGoesOnOnceTheServiceAnswers()
+        {
+            using var phone = new Phone();
+            phone.Register();
+            phone.StopService();
+            phone.Start();
+            phone.Device.Advance(1);
+
+            Assert.IsType<NoInternetConnectionActivity>(phone.Device.Top);
+            Assert.Contains("noInternetConnection_imgNoInternetConnection image rp_sushilka03", phone.Screen);
+            phone.Device.Tap("noInternetConnection_btnOpenNetworkManager");
+            Assert.Contains("android.settings.WIRELESS_SETTINGS", phone.Device.Intents);
+            phone.Device.Advance(10);
+            Assert.IsType<NoInternetConnectionActivity>(phone.Device.Top);
+            phone.StartService();
+            phone.Device.Advance(10);
+            Assert.IsType<OrderActivity>(phone.Device.Top);
+        }
     }
 }

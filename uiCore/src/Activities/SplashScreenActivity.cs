@@ -1,10 +1,13 @@
-using Android.App;
 using Android.Graphics;
 using Android.OS;
+using Android.Widget;
 
 namespace com.uiCore.droid.Activities
 {
-    public abstract class SplashScreenActivity : Activity
+    /// <summary>
+    /// The company's logo on its background for SplashScreenDiplaySeconds, then the route.
+    /// </summary>
+    public abstract class SplashScreenActivity : BaseActivity
     {
         protected abstract int CompanyLogoImageId();
 
@@ -13,6 +16,10 @@ namespace com.uiCore.droid.Activities
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
+            SetContentView(Resource.Layout.ActivitySplashScreen);
+            FindViewById<LinearLayout>(Resource.Id.splashScreen_lnrlMainContainer).SetBackgroundColor(MainContrainerBackground());
+            FindViewById<ImageView>(Resource.Id.splashScreen_imgCompanyLogo).SetImageResource(CompanyLogoImageId());
+            new Handler().PostDelayed(() => Run(Route), Settings.SplashScreenDiplaySeconds * 1000L);
         }
     }
 }
