@@ -58,6 +58,11 @@ namespace com.uiCore.droid.Activities
             StartActivity(registered.GetType());
         }
 
+        protected void Dial(string phone)
+        {
+            StartActivity(new Intent(Intent.ActionDial, Android.Net.Uri.Parse("tel:" + phone)));
+        }
+
         protected void ShowMessage(string text)
         {
             Toast.MakeText(this, text, ToastLength.Long).Show();

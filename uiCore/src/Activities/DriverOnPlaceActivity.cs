@@ -1,15 +1,28 @@
-using Android.App;
 using Android.OS;
+using Android.Widget;
+using CommonModels.Dto;
 
 namespace com.uiCore.droid.Activities
 {
-    public abstract class DriverOnPlaceActivity : Activity
+    /// <summary>
+    /// The driver is waiting: the company's message, the car and the driver's phone.
+    /// </summary>
+    public abstract class DriverOnPlaceActivity : OrderStatusActivity
     {
         protected abstract string MainMessageText();
 
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
+            SetContentView(Resource.Layout.ActivityDriverOnPlace);
+            FindViewById<TextView>(Resource.Id.driverOnPlace_lblMainMessage).Text = MainMessageText();
+            FindViewById<Button>(Resource.Id.driverOnPlace_btnCallDriver).Click += (sender, e) => Dial(Order.DriverPhone);
+            LoadOrder();
+        }
+
+        protected override void ShowOrder(OrderDto order)
+        {
+            ShowDriver(order, Resource.Id.driverOnPlace_lblDriverInfo, Resource.String.driverOnPlace_driverInfo_template, Resource.Id.driverOnPlace_lblDriverPhone);
         }
     }
 }
