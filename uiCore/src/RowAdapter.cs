@@ -7,7 +7,8 @@ using Android.Widget;
 namespace com.uiCore.droid
 {
     /// <summary>
-    /// A list's rows: each item bound into a row inflated from the given layout.
+    /// A list's rows: each item bound into a new row inflated from the given layout, so a row's
+    /// click handlers are never bound twice.
     /// </summary>
     public class RowAdapter<T> : BaseAdapter<T>
     {
@@ -41,7 +42,7 @@ namespace com.uiCore.droid
 
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            var row = convertView ?? _activity.LayoutInflater.Inflate(_layoutId, parent, false);
+            var row = _activity.LayoutInflater.Inflate(_layoutId, parent, false);
             _bind(row, _items[position]);
             return row;
         }
