@@ -12,7 +12,6 @@ namespace Android.App
     {
         public bool MainLauncher { get; set; }
         public string Icon { get; set; }
-        public string Label { get; set; }
         public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
     }
 
@@ -61,7 +60,7 @@ namespace Android.App
 
         public void SetContentView(int layoutResId)
         {
-            ContentView = LayoutInflater.Inflate(layoutResId, null);
+            ContentView = LayoutInflater.Inflate(layoutResId, null, false);
         }
 
         public T FindViewById<T>(int id) where T : View
@@ -73,11 +72,6 @@ namespace Android.App
         {
             IsFinishing = true;
             Device.Current.Remove(this);
-        }
-
-        public void RunOnUiThread(Action action)
-        {
-            Device.Current.Post(action, 0);
         }
 
         public void StartActivityForResult(Intent intent, int requestCode)

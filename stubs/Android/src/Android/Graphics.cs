@@ -20,11 +20,6 @@ namespace Android.Graphics
             return new Color((int)uint.Parse(hex.Length == 6 ? "FF" + hex : hex, NumberStyles.HexNumber));
         }
 
-        public int ToArgb()
-        {
-            return (int)_argb;
-        }
-
         public override string ToString()
         {
             return "#" + _argb.ToString("X8");

@@ -11,39 +11,25 @@ namespace Android.Hardware
 
     public enum SensorDelay
     {
-        Fastest = 0,
-        Game = 1,
-        Ui = 2,
-        Normal = 3
+        Game = 1
     }
 
     public enum SensorStatus
     {
-        Unreliable = 0,
-        AccuracyLow = 1,
-        AccuracyMedium = 2,
         AccuracyHigh = 3
     }
 
     public class Sensor
     {
-        internal Sensor(SensorType type)
-        {
-            Type = type;
-        }
-
-        public SensorType Type { get; private set; }
     }
 
     public class SensorEvent
     {
-        internal SensorEvent(Sensor sensor, float[] values)
+        internal SensorEvent(float[] values)
         {
-            Sensor = sensor;
             Values = values;
         }
 
-        public Sensor Sensor { get; private set; }
         public IList<float> Values { get; private set; }
     }
 
@@ -55,7 +41,7 @@ namespace Android.Hardware
 
     public class SensorManager
     {
-        private readonly Sensor _accelerometer = new Sensor(SensorType.Accelerometer);
+        private readonly Sensor _accelerometer = new Sensor();
         internal readonly List<ISensorEventListener> Listeners = new List<ISensorEventListener>();
 
         public Sensor GetDefaultSensor(SensorType type)
@@ -69,16 +55,11 @@ namespace Android.Hardware
             return true;
         }
 
-        public void UnregisterListener(ISensorEventListener listener)
-        {
-            Listeners.Remove(listener);
-        }
-
         internal void Feed(float x, float y, float z)
         {
             foreach (var listener in Listeners.ToArray())
             {
-                listener.OnSensorChanged(new SensorEvent(_accelerometer, new[] { x, y, z }));
+                listener.OnSensorChanged(new SensorEvent(new[] { x, y, z }));
             }
         }
     }

@@ -10,12 +10,6 @@ namespace Android.OS
 
     public class Handler
     {
-        public bool Post(Action action)
-        {
-            Device.Current.Post(action, 0);
-            return true;
-        }
-
         public bool PostDelayed(Action action, long delayMillis)
         {
             Device.Current.Post(action, delayMillis);

@@ -13,7 +13,6 @@ namespace Android.Views
     public enum ViewStates
     {
         Visible = 0,
-        Invisible = 4,
         Gone = 8
     }
 
@@ -27,7 +26,6 @@ namespace Android.Views
         public Context Context { get; private set; }
         public int Id { get; set; }
         public ViewStates Visibility { get; set; }
-        public bool Enabled { get; set; } = true;
         public event EventHandler Click;
 
         internal ViewGroup Parent { get; set; }
@@ -110,11 +108,6 @@ namespace Android.Views
         internal LayoutInflater(Context context)
         {
             _context = context;
-        }
-
-        public View Inflate(int resource, ViewGroup root)
-        {
-            return Inflate(resource, root, root != null);
         }
 
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)

@@ -114,12 +114,11 @@ namespace Android.Widget
             set
             {
                 _adapter = value;
-                _adapter.Owner = this;
                 Fill();
             }
         }
 
-        internal void Fill()
+        private void Fill()
         {
             RemoveAllViews();
             for (var position = 0; position < _adapter.Count; position++)
@@ -131,18 +130,11 @@ namespace Android.Widget
 
     public abstract class BaseAdapter
     {
-        internal ListView Owner { get; set; }
-
         public abstract int Count { get; }
 
         public abstract long GetItemId(int position);
 
         public abstract View GetView(int position, View convertView, ViewGroup parent);
-
-        public void NotifyDataSetChanged()
-        {
-            Owner?.Fill();
-        }
     }
 
     public abstract class BaseAdapter<T> : BaseAdapter
@@ -152,7 +144,6 @@ namespace Android.Widget
 
     public enum ToastLength
     {
-        Short = 0,
         Long = 1
     }
 
@@ -168,11 +159,6 @@ namespace Android.Widget
         public static Toast MakeText(Context context, string text, ToastLength duration)
         {
             return new Toast(text);
-        }
-
-        public static Toast MakeText(Context context, int resId, ToastLength duration)
-        {
-            return new Toast(context.GetString(resId));
         }
 
         public void Show()
