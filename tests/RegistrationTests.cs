@@ -47,5 +47,17 @@ namespace Tests
             phone.Device.Advance(1);
             Assert.IsType<OrderActivity>(phone.Device.Top);
         }
+
+        [Fact]
+        public void ATokenTheServiceForgotLeadsToRegistrationAgain()
+        {
+            using var phone = new Phone();
+            phone.Register();
+            phone.Store.Tokens.Clear();
+            phone.Start();
+            phone.Device.Advance(1);
+
+            Assert.IsType<RegistrationActivity>(phone.Device.Top);
+        }
     }
 }
