@@ -70,8 +70,8 @@ namespace Android
 
         public static int IdOf(string kind, string name)
         {
-            var _ = ApplicationResource;
-            return _names[kind].Single(pair => pair.Value == name).Key;
+            var ids = ApplicationResource == null ? null : _names[kind].Where(pair => pair.Value == name).ToList();
+            return ids.Count == 1 ? ids[0].Key : throw new Android.Content.Res.Resources.NotFoundException(kind + " resource " + name + " is not in the application");
         }
 
         /// <summary>
