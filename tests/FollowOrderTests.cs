@@ -72,5 +72,22 @@ namespace Tests
             phone.Device.Tap("driverGoToClient_btnCallDriver");
             Assert.Equal("android.intent.action.DIAL tel:+996700111222", phone.Device.Intents[^1]);
         }
+
+        [Fact]
+        public void MapOfAnAddressOrderStaysAtTheDriversFirstPosition()
+        {
+            using var phone = new Phone();
+            phone.Register();
+            phone.Device.Tap("order_btnAnotherAddress");
+            phone.Device.Type("manualOrder_txtAddress", "Chui avenue 120");
+            phone.Device.Tap("manualOrder_MakeOrder");
+            phone.Dispatch(1, new { state = "DriverGoToClient", driverPosition = new { lat = 42.86, lng = 74.58 } });
+            phone.Device.Advance(10);
+            Assert.Contains("map camera 42.86,74.58; marker driverPlaceMarker at 42.86,74.58", phone.Screen);
+
+            phone.Dispatch(1, new { driverPosition = new { lat = 42.88, lng = 74.6 } });
+            phone.Device.Advance(10);
+            Assert.Contains("map camera 42.86,74.58; marker driverPlaceMarker at 42.88,74.6", phone.Screen);
+        }
     }
 }

@@ -59,6 +59,10 @@ namespace com.uiCore.droid.Activities
             if (_driver == null)
             {
                 _driver = _map.AddMarker(new MarkerOptions().SetPosition(latLng).SetIcon(BitmapDescriptorFactory.FromResource(DriverMarkerPositionId())));
+                if (Order.Place == null)
+                {
+                    _map.MoveCamera(CameraUpdateFactory.NewLatLngZoom(latLng, 15));
+                }
             }
             _driver.Position = latLng;
         }
