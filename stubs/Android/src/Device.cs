@@ -44,6 +44,7 @@ namespace Android
 
         public string DataFolder { get; private set; }
         public List<string> Toasts { get; } = new List<string>();
+        internal Android.Hardware.SensorManager Sensors { get; } = new Android.Hardware.SensorManager();
         public List<string> Intents { get; } = new List<string>();
         public event Action<string> Toasted;
         public event Action<string> IntentOpened;
@@ -82,7 +83,7 @@ namespace Android
 
         public void Accelerometer(float x, float y, float z)
         {
-            Input(() => Top.Sensors?.Feed(x, y, z));
+            Input(() => Sensors.Feed(x, y, z));
         }
 
         /// <summary>

@@ -24,7 +24,6 @@ namespace Android.App
     public class Activity : Context
     {
         internal View ContentView { get; private set; }
-        internal Android.Hardware.SensorManager Sensors { get; private set; }
 
         public Intent Intent { get; set; }
 
@@ -36,6 +35,10 @@ namespace Android.App
         }
 
         protected virtual void OnCreate(Bundle savedInstanceState)
+        {
+        }
+
+        protected virtual void OnDestroy()
         {
         }
 
@@ -72,6 +75,7 @@ namespace Android.App
         {
             IsFinishing = true;
             Device.Current.Remove(this);
+            OnDestroy();
         }
 
         public void StartActivityForResult(Intent intent, int requestCode)
@@ -83,7 +87,7 @@ namespace Android.App
         {
             if (name == SensorService)
             {
-                return Sensors ?? (Sensors = new Android.Hardware.SensorManager());
+                return Device.Current.Sensors;
             }
             return null;
         }

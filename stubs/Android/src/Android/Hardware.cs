@@ -1,5 +1,6 @@
 // Stand-in for Xamarin.Android's Android.Hardware: the accelerometer, whose readings the stand-in
-// Device feeds to the listeners of the screen on top.
+// Device feeds to every listener registered and not yet unregistered, as the phone's one sensor
+// service does.
 using System.Collections.Generic;
 
 namespace Android.Hardware
@@ -53,6 +54,11 @@ namespace Android.Hardware
         {
             Listeners.Add(listener);
             return true;
+        }
+
+        public void UnregisterListener(ISensorEventListener listener)
+        {
+            Listeners.Remove(listener);
         }
 
         internal void Feed(float x, float y, float z)
