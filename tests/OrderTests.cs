@@ -82,6 +82,9 @@ namespace Tests
 
             Assert.Single(phone.Store.Orders);
             Assert.IsType<ThanksOrderTaxiActivity>(phone.Device.Top);
+            phone.Device.Advance(1);
+            phone.Device.Shake();
+            Assert.Single(phone.Store.Orders);
         }
     }
 }

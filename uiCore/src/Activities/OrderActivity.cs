@@ -42,6 +42,15 @@ namespace com.uiCore.droid.Activities
             }
         }
 
+        /// <summary>
+        /// The sensor service outlives this screen, so the shake listener goes with it.
+        /// </summary>
+        protected override void OnDestroy()
+        {
+            ((SensorManager)GetSystemService(SensorService)).UnregisterListener(this);
+            base.OnDestroy();
+        }
+
         private async Task MakeOrder()
         {
             var centre = _map.CameraPosition.Target;
