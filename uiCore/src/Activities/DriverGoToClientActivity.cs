@@ -26,7 +26,13 @@ namespace com.uiCore.droid.Activities
             base.OnCreate(bundle);
             SetContentView(Resource.Layout.ActivityDriverGoToClient);
             _map = FindViewById<MapView>(Resource.Id.driverGoToClient_map).Map;
-            FindViewById<Button>(Resource.Id.driverGoToClient_btnCallDriver).Click += (sender, e) => Dial(Order.DriverPhone);
+            FindViewById<Button>(Resource.Id.driverGoToClient_btnCallDriver).Click += (sender, e) =>
+            {
+                if (Order != null)
+                {
+                    Dial(Order.DriverPhone);
+                }
+            };
             LoadOrder();
             Every(Settings.ChechDriverPositionSeconds, ShowDriverPosition);
         }
@@ -50,6 +56,10 @@ namespace com.uiCore.droid.Activities
 
         private async Task ShowDriverPosition()
         {
+            if (Order == null)
+            {
+                return;
+            }
             var position = await Api.GetDriverPosition(Settings, Token, Order.Id);
             if (position == null)
             {

@@ -16,7 +16,13 @@ namespace com.uiCore.droid.Activities
             base.OnCreate(bundle);
             SetContentView(Resource.Layout.ActivityDriverOnPlace);
             FindViewById<TextView>(Resource.Id.driverOnPlace_lblMainMessage).Text = MainMessageText();
-            FindViewById<Button>(Resource.Id.driverOnPlace_btnCallDriver).Click += (sender, e) => Dial(Order.DriverPhone);
+            FindViewById<Button>(Resource.Id.driverOnPlace_btnCallDriver).Click += (sender, e) =>
+            {
+                if (Order != null)
+                {
+                    Dial(Order.DriverPhone);
+                }
+            };
             LoadOrder();
         }
 

@@ -45,6 +45,10 @@ namespace com.uiCore.droid.Activities
 
         private void Rate(Rating rating)
         {
+            if (Order == null)
+            {
+                return;
+            }
             Run(async () =>
             {
                 await Api.RateOrder(Settings, Token, Order.Id, rating);

@@ -26,6 +26,10 @@ namespace com.uiCore.droid.Activities
             FindViewById<TextView>(Resource.Id.thanksOrderTaxi_txtMessageAboutSearchingOrder).Text = MessageAboutSearchingOrder();
             FindViewById<Button>(Resource.Id.thanksOrderTaxi_btnCancelOrder).Click += (sender, e) => Run(async () =>
             {
+                if (Order == null)
+                {
+                    return;
+                }
                 await Api.CancelOrder(Settings, Token, Order.Id);
                 ShowMessage(MessageWhenUserCancelOrder());
                 Open(SmartTaxiApp.Instance.OrderActivity);
