@@ -48,20 +48,30 @@ namespace Android
         {
             get
             {
-                if (_applicationResource == null)
+                return _applicationResource ??= AppDomain.CurrentDomain.GetAssemblies()
+                    .SelectMany(a => a.GetTypes())
+                    .Single(t => t.Name == "Resource" && t.GetMethod("UpdateIdValues", BindingFlags.Public | BindingFlags.Static) != null);
+            }
+        }
+
+        /// <summary>
+        /// The application's resource names by kind and id; the first use reads the resources.
+        /// </summary>
+        private static Dictionary<string, Dictionary<int, string>> Names
+        {
+            get
+            {
+                if (_names == null)
                 {
-                    _applicationResource = AppDomain.CurrentDomain.GetAssemblies()
-                        .SelectMany(a => a.GetTypes())
-                        .Single(t => t.Name == "Resource" && t.GetMethod("UpdateIdValues", BindingFlags.Public | BindingFlags.Static) != null);
                     Load();
                 }
-                return _applicationResource;
+                return _names;
             }
         }
 
         public static string NameOf(string kind, int id)
         {
-            if (ApplicationResource != null && _names.TryGetValue(kind, out var names) && names.TryGetValue(id, out var name))
+            if (Names.TryGetValue(kind, out var names) && names.TryGetValue(id, out var name))
             {
                 return name;
             }
@@ -70,7 +80,7 @@ namespace Android
 
         public static int IdOf(string kind, string name)
         {
-            var ids = ApplicationResource == null ? null : _names[kind].Where(pair => pair.Value == name).ToList();
+            var ids = Names[kind].Where(pair => pair.Value == name).ToList();
             return ids.Count == 1 ? ids[0].Key : throw new Android.Content.Res.Resources.NotFoundException(kind + " resource " + name + " is not in the application");
         }
 
@@ -80,12 +90,12 @@ namespace Android
         /// </summary>
         private static void Load()
         {
-            _names = _applicationResource.GetNestedTypes().ToDictionary(
+            _names = ApplicationResource.GetNestedTypes().ToDictionary(
                 t => t.Name,
                 t => t.GetFields().Where(f => f.IsLiteral && f.FieldType == typeof(int))
                     .GroupBy(f => (int)f.GetRawConstantValue()).ToDictionary(g => g.Key, g => g.First().Name));
             var root = Path.Combine(AppContext.BaseDirectory, "res");
-            var application = _applicationResource.Assembly.GetName().Name;
+            var application = ApplicationResource.Assembly.GetName().Name;
             foreach (var folder in Directory.GetDirectories(root).OrderBy(f => Path.GetFileName(f) == application))
             {
                 foreach (var file in Directory.GetFiles(Path.Combine(folder, "values"), "*.xml"))
